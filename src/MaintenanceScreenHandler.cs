@@ -1807,12 +1807,12 @@ namespace isuvwmnt_
                 // The session manager is read from the current HTTP session under the key
                 // "SessionManager", so this only reports when a request context and a populated
                 // session exist.
-                ISessionManager sm = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage message = sm.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The error number, the message and the calling method's text are added to the
                 // session's message list, so the user sees the error on the next response. The
                 // last argument is passed through as given.
-                message.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
             }
             catch (Exception)
             {

@@ -1738,9 +1738,9 @@ public void FillMessageObject(   string sMethod,   string sErrNumber,   string s
         // This is a direct cast, so an entry of any other type throws InvalidCastException. That
         // exception is caught by the empty handler below.
         ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];        
-	IMessage Imsg;
-	Imsg = ISManager.GetMessageObject();
-        Imsg.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");          
+	IMessage IMsg;
+	IMsg = ISManager.GetMessageObject();
+        IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");          
     	}
 	catch(Exception)
 	{	

@@ -1990,12 +1990,12 @@ namespace isuvwmnt_
                 // The session manager is looked up under the key "SessionManager" in the current
                 // ASP.NET session. This step needs a live HttpContext with session state; outside
                 // a request the lookup fails and the message is dropped.
-                Ramco.VW.RT.Web.Core.ISessionManager snmgr = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                Ramco.VW.RT.Web.Core.IMessage imsg = snmgr.GetMessageObject();
+                Ramco.VW.RT.Web.Core.ISessionManager ISManager = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                Ramco.VW.RT.Web.Core.IMessage IMsg = ISManager.GetMessageObject();
                 // The message is added with the error number as its code, the exception text as
                 // its body, and the hook signature as its source. The empty string and "5" are
                 // passed through as the remaining message fields.
-                imsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (System.Exception)
             {

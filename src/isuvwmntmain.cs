@@ -3145,8 +3145,8 @@ namespace isuvwmnt_
                 // HttpContext.Current is only set on a thread that is serving an ASP.NET request.
                 // On any other thread this line throws, and the catch below turns that into a
                 // message that is quietly dropped.
-                ISessionManager isManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage IMsg = isManager.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)

@@ -1998,11 +1998,11 @@ public object GetContextValue(string sContextName)
     	 		// be absent. Either case raises an exception that the empty catch below absorbs,
     	 		// so no message is recorded.
     	 		ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-     	 		IMessage MsgObj = ISManager.GetMessageObject();
+     	 		IMessage IMsg = ISManager.GetMessageObject();
      	 		// The fifth argument "5" is passed to the message object unchanged. sMethod
      	 		// carries the method name and its arguments, so the message shows which hook
      	 		// failed and with what input.
-     	 		MsgObj.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+     	 		IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
      		}
      		catch (Exception) { }
 		}
