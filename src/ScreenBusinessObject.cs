@@ -1734,12 +1734,10 @@ public void FillMessageObject(   string sMethod,   string sErrNumber,   string s
 	// keeps a failed report from replacing the error that the caller is about to rethrow.
 	try
     	{
-        ISessionManager ISManager;    
         // This is a direct cast, so an entry of any other type throws InvalidCastException. That
         // exception is caught by the empty handler below.
-        ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];        
-	IMessage IMsg;
-	IMsg = ISManager.GetMessageObject();
+        ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];        
+	IMessage IMsg = ISManager.GetMessageObject();
         IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");          
     	}
 	catch(Exception)
